@@ -39,7 +39,7 @@ namespace JsonReader
             FileStream stream = File.Open("./information.json",FileMode.Create);
             using (StreamWriter writetext = new StreamWriter(stream))
             {
-                writetext.WriteLine(json.ToString());
+                writetext.WriteLine(json);
                 writetext.Close();
             }
            
